@@ -1,0 +1,7 @@
+namespace WebApplication3.Styles
+{
+    public partial class parentGrid
+    {
+        protected global::Telerik.Web.UI.RadGrid parentgrid1;
+    }
+}
