@@ -4,12 +4,12 @@
     <telerik:RadScriptManager ID="RadScriptManager1" runat="server" />
     <telerik:RadScriptBlock ID="RadScriptBlock1" runat="server">
         <script type="text/javascript">
-        function openPopup(gridId) {
-            window.open("popup.aspx?radgridclientid=" + gridId, "<%= RadWindow1.ClientID %>", "width=300,height=200");
-        }
-        function refreshGrid(gridId) {
-            __doPostBack("<%= RadAjaxManager1.UniqueID %>", gridId);
-        }
+            function openPopup(gridId) {
+                window.open("popup.aspx?radgridclientid=" + gridId, "<%= RadWindow1.ClientID %>", "width=300,height=200");
+            }
+            function refreshGrid(gridId) {
+                __doPostBack("<%= RadAjaxManager1.UniqueID %>", gridId);
+            }
         </script>
     </telerik:RadScriptBlock>
     <telerik:RadAjaxManager ID="RadAjaxManager1" runat="server" OnAjaxRequest="RadAjaxManager1_AjaxRequest" />
