@@ -27,7 +27,7 @@ main_page() {
     get "" && [ "$(dates p | cut -d' ' -f1)" = "$(days_apart 1)" ] && grep -q 'href="./">Home' <<<"$page" &&
         grep -q 'href="About.aspx">About' <<<"$page" && get About.aspx && grep -q 'This site lists dates' <<<"$page"
 }
-check "1. main page: ten dates a day apart, master's links; About opens" main_page
+check "main page: ten dates a day apart, master's links; About opens" main_page
 
 expand_collapse() {
     get "" && click_row 0 && [ "$(dates 2,11p | cut -d' ' -f1)" = "$(days_apart 3)" ] || return 1
@@ -36,13 +36,13 @@ expand_collapse() {
     child=$(dates 2,11p)
     sleep 1 && click_row 1 && [ "$(dates p | wc -l)" = 20 ] && [ "$(dates 2,11p)" = "$child" ]
 }
-check "2. expanding shows a child grid and rebinds open ones; collapsing rebinds none" expand_collapse
+check "expanding shows a child grid and rebinds open ones; collapsing rebinds none" expand_collapse
 
 popup() {
     get "popup.aspx?radgridclientid=childradgrid1" && grep -q 'id="RadButton1"' <<<"$page" &&
         grep -q 'refreshGrid("childradgrid1")' <<<"$page" && [ "$(curl -s -w '%{http_code}' -o /dev/null $URL/popup.aspx)" = 500 ]
 }
-check "3. popup button carries the ID; none fails" popup
+check "popup button carries the ID; none fails" popup
 
 refresh_from_popup() {
     get "" && click_row 0 && click_row 2 || return 1
@@ -54,7 +54,7 @@ refresh_from_popup() {
     [ "$(dates 2,11p)" != "$(sed -n 2,11p <<<"$before")" ] && [ "$(dates 1p)" = "$(sed -n 1p <<<"$before")" ] &&
         [ "$(dates 12,30p)" = "$(sed -n 12,30p <<<"$before")" ]
 }
-check "4. popup refresh rebinds the first expanded child grid only" refresh_from_popup
+check "popup refresh rebinds the first expanded child grid only" refresh_from_popup
 
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]
